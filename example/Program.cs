@@ -132,7 +132,12 @@ namespace ComponentPackage.Example
         private static void Given()
         {
             htItemsGiven = htContextItems;
-            sItemsGiven = string.Join(", ", htContextItems.Select(p => p.Key + "=" + p.Value));
+            sItemsGiven = Items();
+        }
+
+        private static string Items()
+        {
+            return string.Join(", ", htContextItems.Select(p => p.Key + "=" + p.Value));
         }
 
         private static string Changed(string sName, object oNow, object oGiven)
@@ -147,7 +152,7 @@ namespace ComponentPackage.Example
         private static bool Report(string sHook, object oResult, params string[] changes)
         {
             List<string> changed = changes.Where(c => c != null).ToList();
-            if (!ReferenceEquals(htContextItems, htItemsGiven) || string.Join(", ", htContextItems.Select(p => p.Key + "=" + p.Value)) != sItemsGiven)
+            if (!ReferenceEquals(htContextItems, htItemsGiven) || Items() != sItemsGiven)
             {
                 changed.Insert(0, "context items");
             }
