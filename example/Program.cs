@@ -13,7 +13,6 @@ using System.Web.SessionState;
 using System.Xml;
 using Plf.Ramco.WebCallout.Interface;
 using Ramco.VW.RT.State;
-using Ramco.VW.RT.Web.Controls;
 using Ramco.VW.RT.Web.Core;
 
 namespace ComponentPackage.Example
