@@ -215,13 +215,13 @@ namespace ComponentPackage {
         }
 
         /// <summary>
-        /// Returns the boxed boolean true for every context name, not a looked-up value. The
-        /// _Start, _End and _ErrHdlr variants below return null instead.
+        /// Returns null for every context name, as SetContextValue stores nothing. The _Start,
+        /// _End and _ErrHdlr variants below return null too.
         /// </summary>
         public object GetContextValue(string sContextName) {
             try {
 
-                return true;
+                return null;
             } catch (Exception exp) {
                 FillMessageObject("ep_ui_prf : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", exp.Message);
                 throw new Exception(exp.Message, exp);

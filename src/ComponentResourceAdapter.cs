@@ -342,9 +342,9 @@ namespace ComponentPackage
         {
             try
             {
-                // This returns boxed true for any context name. The GetContextValue_* hooks below
-                // return null instead, so the two paths give different defaults.
-                return true;
+                // This returns null for any context name, as SetContextValue stores nothing. The
+                // GetContextValue_* hooks below return null too.
+                return null;
             }
             catch (Exception ex)
             {
@@ -1705,7 +1705,7 @@ namespace ComponentPackage
         {
             try
             {
-                // The default is null, whereas the plain GetContextValue returns true.
+                // The default is null, the same as the plain GetContextValue.
                 return null;
             }
             catch (Exception ex)

@@ -279,7 +279,7 @@ namespace ComponentPackage
             try
             {
 
-                return true;
+                return null;
             }
             catch (Exception eX)
             {

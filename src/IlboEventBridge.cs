@@ -322,14 +322,14 @@ namespace ComponentPackage
         }
 
         /// <summary>
-        /// This returns a boxed true for every context name, while GetContextValue_Start, _End and
-        /// _ErrHdlr return null. Callers get different defaults depending on which entry they use.
+        /// This returns null for every context name, as SetContextValue stores nothing, and so do
+        /// GetContextValue_Start, _End and _ErrHdlr.
         /// </summary>
         public object GetContextValue(string sContextName)
         {
             try
             {
-                return true;
+                return null;
             }
             catch (Exception ex)
             {

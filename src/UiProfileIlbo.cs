@@ -250,10 +250,9 @@ namespace ComponentPackage
     {
       try
       {
-        // Returns a boxed true for any context name, while GetContextValue_Start, _End and
-        // _ErrHdlr return null. A caller that tests the result for null gets different answers
-        // from the plain and staged forms.
-        return true;
+        // Returns null for any context name, as SetContextValue stores nothing, and so do
+        // GetContextValue_Start, _End and _ErrHdlr.
+        return null;
       }
       catch (Exception objException)
       {

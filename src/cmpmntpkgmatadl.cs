@@ -190,12 +190,12 @@ namespace ComponentPackage
                 throw new Exception(exSetContextValue.Message, exSetContextValue);}}
 
         /// <summary>
-        /// Returns boxed true for every name, while the staged GetContextValue hooks return null.
-        /// Callers of this member get a non-null object.
+        /// Returns null for every name, as SetContextValue stores nothing, and so do the staged
+        /// GetContextValue hooks.
         /// </summary>
         public object GetContextValue(string sContextName)
         {try
-            { return true; }
+            { return null; }
         catch (Exception exGetContextValue)
             {
                 FillMessageObject("ep_ui_prf : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", exGetContextValue.Message);

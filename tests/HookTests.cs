@@ -216,7 +216,7 @@ namespace ComponentPackage.Tests
         }
 
         [Theory, MemberData(nameof(Names))]
-        public void ContextValueIsTrueWhileTheStagedFormsGiveNull(string sClassName)
+        public void ContextValueIsNullInThePlainAndStagedForms(string sClassName)
         {
             IIlboCallOut hook = Start(sClassName);
             string sContextName = "name";
@@ -227,7 +227,7 @@ namespace ComponentPackage.Tests
             hook.SetContextValue_End(ref sContextName, ref sContextValue, ref htContextItems);
             hook.SetContextValue_ErrHdlr(ref sContextName, ref sContextValue, ref htContextItems, ref exx);
 
-            Assert.Equal(true, ISMContext.GetContextValue(sContextName));
+            Assert.Null(ISMContext.GetContextValue(sContextName));
             Assert.Null(hook.GetContextValue_Start(ref sContextName, ref htContextItems));
             Assert.Null(hook.GetContextValue_End(ref sContextName, ref htContextItems));
             Assert.Null(hook.GetContextValue_ErrHdlr(ref sContextName, ref htContextItems, ref exx));
