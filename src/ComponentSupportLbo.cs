@@ -53,7 +53,7 @@ namespace ComponentPackage
 			}
 			catch (Exception eX)
 			{
-				FillMessageObject("ep_ui_prf" + " : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")" , "ILBO0005", eX.Message);
+				FillMessageObject("ep_ui_prf : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")" , "ILBO0005", eX.Message);
 				throw new Exception(eX.Message, eX);
 			}
 		}
@@ -71,7 +71,7 @@ namespace ComponentPackage
 			{
 				// The full sValue text is copied into the posted message, so whatever value was
 				// being set appears in the session message list.
-				FillMessageObject("ep_ui_prf" + " : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")" , "ILBO0007", eX.Message);
+				FillMessageObject("ep_ui_prf : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")" , "ILBO0007", eX.Message);
 				throw new Exception(eX.Message, eX);
 			}
 		}
@@ -86,7 +86,7 @@ namespace ComponentPackage
 			{
 				// OuterXml serialises the whole screen node into the message text, so large
 				// screens produce long messages.
-				FillMessageObject("ep_ui_prf" + " : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", eX.Message);
+				FillMessageObject("ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", eX.Message);
 				throw new Exception(eX.Message, eX);
 			}
 		}
@@ -149,7 +149,7 @@ namespace ComponentPackage
 			}
 			catch (Exception eX)
 			{
-				FillMessageObject("ep_ui_prf" + " : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")" , "ILBO0006", eX.Message);
+				FillMessageObject("ep_ui_prf : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")" , "ILBO0006", eX.Message);
 				throw new Exception(eX.Message, eX);
 			}
 		}
@@ -165,7 +165,7 @@ namespace ComponentPackage
             }
             catch (Exception eX)
             {
-                FillMessageObject("ep_ui_prf" + " : PreProcess1()", "ILBO0011", eX.Message);
+                FillMessageObject("ep_ui_prf : PreProcess1()", "ILBO0011", eX.Message);
                 throw new Exception(eX.Message, eX);
             }
         }
@@ -178,7 +178,7 @@ namespace ComponentPackage
 		}
 		catch (Exception eX)
 		{
-			FillMessageObject("ep_ui_prf" + " : PreProcess2()" , "ILBO0012", eX.Message);
+			FillMessageObject("ep_ui_prf : PreProcess2()" , "ILBO0012", eX.Message);
 			throw new Exception(eX.Message, eX);
 		}
 	}
@@ -193,7 +193,7 @@ namespace ComponentPackage
             }
             catch (Exception eX)
             {
-                FillMessageObject("ep_ui_prf" + " : PreProcess3()", "ILBO0013", eX.Message);
+                FillMessageObject("ep_ui_prf : PreProcess3()", "ILBO0013", eX.Message);
                 throw new Exception(eX.Message, eX);
             }
         }
@@ -210,7 +210,7 @@ namespace ComponentPackage
 			}
 			catch (Exception eX)
 			{
-				FillMessageObject("ep_ui_prf" + " : ResetControls()" , "ILBO0002", eX.Message);
+				FillMessageObject("ep_ui_prf : ResetControls()" , "ILBO0002", eX.Message);
 				throw new Exception(eX.Message, eX);
 			}
 		}
@@ -224,7 +224,7 @@ namespace ComponentPackage
 			}
 			catch (Exception eX)
 			{
-				FillMessageObject("ep_ui_prf" + " : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", eX.Message);
+				FillMessageObject("ep_ui_prf : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", eX.Message);
 				throw new Exception(eX.Message, eX);
 			}
 		}
@@ -238,7 +238,7 @@ namespace ComponentPackage
 			}
 			catch (Exception eX)
 			{
-				FillMessageObject("ep_ui_prf" + " : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml  + "\" )", "ILBO0017", eX.Message);
+				FillMessageObject("ep_ui_prf : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml  + "\" )", "ILBO0017", eX.Message);
 				throw new Exception(eX.Message, eX);
 			}
 		}
@@ -254,7 +254,7 @@ namespace ComponentPackage
 			}
 			catch (Exception eX)
 			{
-				FillMessageObject("ep_ui_prf" + " : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", eX.Message);
+				FillMessageObject("ep_ui_prf : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", eX.Message);
 				throw new Exception(eX.Message, eX);
 			}
 		}
@@ -268,7 +268,7 @@ namespace ComponentPackage
             {}
             catch (Exception eX)
             {
-                FillMessageObject("ep_ui_prf" + " : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", eX.Message);
+                FillMessageObject("ep_ui_prf : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", eX.Message);
                 throw new Exception(eX.Message, eX);
             }
             
@@ -283,7 +283,7 @@ namespace ComponentPackage
             }
             catch (Exception eX)
             {
-                FillMessageObject("ep_ui_prf" + " : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", eX.Message);
+                FillMessageObject("ep_ui_prf : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", eX.Message);
                 throw new Exception(eX.Message, eX);
             }
             
@@ -440,7 +440,7 @@ namespace ComponentPackage
             {}
             catch (Exception eX)
             {
-                FillMessageObject("ComponentSupportLbo" + " : InitializeControls()", "ILBO0001", eX.Message);
+                FillMessageObject("ComponentSupportLbo : InitializeControls()", "ILBO0001", eX.Message);
                 throw new Exception(eX.Message, eX);
             }
         }
@@ -450,7 +450,7 @@ namespace ComponentPackage
             {}
             catch (Exception eX)
             {
-                FillMessageObject("ComponentSupportLbo" + " : InitializeControls()", "ILBO0001", eX.Message);
+                FillMessageObject("ComponentSupportLbo : InitializeControls()", "ILBO0001", eX.Message);
                 throw new Exception(eX.Message, eX);
             }
         }
@@ -461,7 +461,7 @@ namespace ComponentPackage
             {}
             catch (Exception eX)
             {
-                FillMessageObject("ComponentSupportLbo" + " : InitializeControls()", "ILBO0001", eX.Message);
+                FillMessageObject("ComponentSupportLbo : InitializeControls()", "ILBO0001", eX.Message);
                 throw new Exception(eX.Message, eX);
             }
         }
@@ -471,7 +471,7 @@ namespace ComponentPackage
             {}
             catch (Exception eX)
             {
-                FillMessageObject("ComponentSupportLbo" + " : InitializeControls()", "ILBO0001", eX.Message);
+                FillMessageObject("ComponentSupportLbo : InitializeControls()", "ILBO0001", eX.Message);
                 throw new Exception(eX.Message, eX);
             }
         }
@@ -487,7 +487,7 @@ namespace ComponentPackage
             {}
             catch (Exception eX)
             {
-                FillMessageObject("ComponentSupportLbo" + " : InitializeControls()", "ILBO0001", eX.Message);
+                FillMessageObject("ComponentSupportLbo : InitializeControls()", "ILBO0001", eX.Message);
                 throw new Exception(eX.Message, eX);
             }
         }
@@ -497,7 +497,7 @@ namespace ComponentPackage
             {}
             catch (Exception eX)
             {
-                FillMessageObject("ComponentSupportLbo" + " : InitializeControls()", "ILBO0001", eX.Message);
+                FillMessageObject("ComponentSupportLbo : InitializeControls()", "ILBO0001", eX.Message);
                 throw new Exception(eX.Message, eX);
             }
         }
@@ -508,7 +508,7 @@ namespace ComponentPackage
             {}
             catch (Exception eX)
             {
-                FillMessageObject("ComponentSupportLbo" + " : ResetControls()", "ILBO0002", eX.Message);
+                FillMessageObject("ComponentSupportLbo : ResetControls()", "ILBO0002", eX.Message);
                 throw new Exception(eX.Message, eX);
             }
         }
@@ -518,7 +518,7 @@ namespace ComponentPackage
             {}
             catch (Exception eX)
             {
-                FillMessageObject("ComponentSupportLbo" + " : ResetControls()", "ILBO0002", eX.Message);
+                FillMessageObject("ComponentSupportLbo : ResetControls()", "ILBO0002", eX.Message);
                 throw new Exception(eX.Message, eX);
             }
         }
@@ -529,7 +529,7 @@ namespace ComponentPackage
             {}
             catch (Exception eX)
             {
-                FillMessageObject("ComponentSupportLbo" + " : ResetControls()", "ILBO0002", eX.Message);
+                FillMessageObject("ComponentSupportLbo : ResetControls()", "ILBO0002", eX.Message);
                 throw new Exception(eX.Message, eX);
             }
         }
@@ -539,7 +539,7 @@ namespace ComponentPackage
             {}
             catch (Exception eX)
             {
-                FillMessageObject("ComponentSupportLbo" + " : ResetControls()", "ILBO0002", eX.Message);
+                FillMessageObject("ComponentSupportLbo : ResetControls()", "ILBO0002", eX.Message);
                 throw new Exception(eX.Message, eX);
             }
         }
@@ -550,7 +550,7 @@ namespace ComponentPackage
             {}
             catch (Exception eX)
             {
-                FillMessageObject("ComponentSupportLbo" + " : ResetControls()", "ILBO0002", eX.Message);
+                FillMessageObject("ComponentSupportLbo : ResetControls()", "ILBO0002", eX.Message);
                 throw new Exception(eX.Message, eX);
             }
         }
@@ -560,7 +560,7 @@ namespace ComponentPackage
             {}
             catch (Exception eX)
             {
-                FillMessageObject("ComponentSupportLbo" + " : ResetControls()", "ILBO0002", eX.Message);
+                FillMessageObject("ComponentSupportLbo : ResetControls()", "ILBO0002", eX.Message);
                 throw new Exception(eX.Message, eX);
             }
         }
@@ -571,7 +571,7 @@ namespace ComponentPackage
             {}
             catch (Exception eX)
             {
-                FillMessageObject("ComponentSupportLbo" + " : AddViewInfo()", "ILBO0003", eX.Message);
+                FillMessageObject("ComponentSupportLbo : AddViewInfo()", "ILBO0003", eX.Message);
                 throw new Exception(eX.Message, eX);
             }
         }
@@ -581,7 +581,7 @@ namespace ComponentPackage
             {}
             catch (Exception eX)
             {
-                FillMessageObject("ComponentSupportLbo" + " : AddViewInfo()", "ILBO0003", eX.Message);
+                FillMessageObject("ComponentSupportLbo : AddViewInfo()", "ILBO0003", eX.Message);
                 throw new Exception(eX.Message, eX);
             }
         }
@@ -596,7 +596,7 @@ namespace ComponentPackage
             {}
             catch (Exception eX)
             {
-                FillMessageObject("ComponentSupportLbo" + " : AddViewInfo()", "ILBO0003", eX.Message);
+                FillMessageObject("ComponentSupportLbo : AddViewInfo()", "ILBO0003", eX.Message);
                 throw new Exception(eX.Message, eX);
             }
         }
@@ -606,7 +606,7 @@ namespace ComponentPackage
             {}
             catch (Exception eX)
             {
-                FillMessageObject("ComponentSupportLbo" + " : AddViewInfo()", "ILBO0003", eX.Message);
+                FillMessageObject("ComponentSupportLbo : AddViewInfo()", "ILBO0003", eX.Message);
                 throw new Exception(eX.Message, eX);
             }
         }
@@ -617,7 +617,7 @@ namespace ComponentPackage
             {}
             catch (Exception eX)
             {
-                FillMessageObject("ComponentSupportLbo" + " : AddViewInfo()", "ILBO0003", eX.Message);
+                FillMessageObject("ComponentSupportLbo : AddViewInfo()", "ILBO0003", eX.Message);
                 throw new Exception(eX.Message, eX);
             }
         }
@@ -627,7 +627,7 @@ namespace ComponentPackage
             {}
             catch (Exception eX)
             {
-                FillMessageObject("ComponentSupportLbo" + " : AddViewInfo()", "ILBO0003", eX.Message);
+                FillMessageObject("ComponentSupportLbo : AddViewInfo()", "ILBO0003", eX.Message);
                 throw new Exception(eX.Message, eX);
             }
         }
@@ -638,7 +638,7 @@ namespace ComponentPackage
             {}
             catch (Exception eX)
             {
-                FillMessageObject("ComponentSupportLbo" + " : AddViewInfo()", "ILBO0003", eX.Message);
+                FillMessageObject("ComponentSupportLbo : AddViewInfo()", "ILBO0003", eX.Message);
                 throw new Exception(eX.Message, eX);
             }
         }
@@ -648,7 +648,7 @@ namespace ComponentPackage
             {}
             catch (Exception eX)
             {
-                FillMessageObject("ComponentSupportLbo" + " : AddViewInfo()", "ILBO0003", eX.Message);
+                FillMessageObject("ComponentSupportLbo : AddViewInfo()", "ILBO0003", eX.Message);
                 throw new Exception(eX.Message, eX);
             }
         }
@@ -669,7 +669,7 @@ namespace ComponentPackage
             }
             catch (Exception eX)
             {
-                FillMessageObject("ComponentSupportLbo" + " : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", eX.Message);
+                FillMessageObject("ComponentSupportLbo : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", eX.Message);
                 throw new Exception(eX.Message, eX);
             }
         }
@@ -686,7 +686,7 @@ namespace ComponentPackage
             }
             catch (Exception eX)
             {
-                FillMessageObject("ComponentSupportLbo" + " : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", eX.Message);
+                FillMessageObject("ComponentSupportLbo : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", eX.Message);
                 throw new Exception(eX.Message, eX);
             }
         }
@@ -704,7 +704,7 @@ namespace ComponentPackage
             }
             catch (Exception eX)
             {
-                FillMessageObject("ComponentSupportLbo" + " : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", eX.Message);
+                FillMessageObject("ComponentSupportLbo : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", eX.Message);
                 throw new Exception(eX.Message, eX);
             }
         }
@@ -721,7 +721,7 @@ namespace ComponentPackage
             }
             catch (Exception eX)
             {
-                FillMessageObject("ComponentSupportLbo" + " : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", eX.Message);
+                FillMessageObject("ComponentSupportLbo : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", eX.Message);
                 throw new Exception(eX.Message, eX);
             }
         }
@@ -739,7 +739,7 @@ namespace ComponentPackage
             }
             catch (Exception eX)
             {
-                FillMessageObject("ComponentSupportLbo" + " : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", eX.Message);
+                FillMessageObject("ComponentSupportLbo : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", eX.Message);
                 throw new Exception(eX.Message, eX);
             }
         }
@@ -756,7 +756,7 @@ namespace ComponentPackage
             }
             catch (Exception eX)
             {
-                FillMessageObject("ComponentSupportLbo" + " : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", eX.Message);
+                FillMessageObject("ComponentSupportLbo : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", eX.Message);
                 throw new Exception(eX.Message, eX);
             }
         }
@@ -773,7 +773,7 @@ namespace ComponentPackage
             }
             catch (Exception eX)
             {
-                FillMessageObject("ComponentSupportLbo" + " : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", eX.Message);
+                FillMessageObject("ComponentSupportLbo : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", eX.Message);
                 throw new Exception(eX.Message, eX);
             }
             return "";
@@ -785,7 +785,7 @@ namespace ComponentPackage
             }
             catch (Exception eX)
             {
-                FillMessageObject("ComponentSupportLbo" + " : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", eX.Message);
+                FillMessageObject("ComponentSupportLbo : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", eX.Message);
                 throw new Exception(eX.Message, eX);
             }
             return "";
@@ -798,7 +798,7 @@ namespace ComponentPackage
             }
             catch (Exception eX)
             {
-                FillMessageObject("ComponentSupportLbo" + " : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", eX.Message);
+                FillMessageObject("ComponentSupportLbo : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", eX.Message);
                 throw new Exception(eX.Message, eX);
             }
             return "";
@@ -810,7 +810,7 @@ namespace ComponentPackage
             }
             catch (Exception eX)
             {
-                FillMessageObject("ComponentSupportLbo" + " : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", eX.Message);
+                FillMessageObject("ComponentSupportLbo : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", eX.Message);
                 throw new Exception(eX.Message, eX);
             }
             return "";
@@ -823,7 +823,7 @@ namespace ComponentPackage
             }
             catch (Exception eX)
             {
-                FillMessageObject("ComponentSupportLbo" + " : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", eX.Message);
+                FillMessageObject("ComponentSupportLbo : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", eX.Message);
                 throw new Exception(eX.Message, eX);
             }
             return "";
@@ -835,7 +835,7 @@ namespace ComponentPackage
             }
             catch (Exception eX)
             {
-                FillMessageObject("ComponentSupportLbo" + " : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", eX.Message);
+                FillMessageObject("ComponentSupportLbo : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", eX.Message);
                 throw new Exception(eX.Message, eX);
             }
             return "";
@@ -852,7 +852,7 @@ namespace ComponentPackage
             }
             catch (Exception eX)
             {
-                FillMessageObject("ComponentSupportLbo" + " : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", eX.Message);
+                FillMessageObject("ComponentSupportLbo : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", eX.Message);
                 throw new Exception(eX.Message, eX);
             }
             return 1;
@@ -864,7 +864,7 @@ namespace ComponentPackage
             }
             catch (Exception eX)
             {
-                FillMessageObject("ComponentSupportLbo" + " : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", eX.Message);
+                FillMessageObject("ComponentSupportLbo : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", eX.Message);
                 throw new Exception(eX.Message, eX);
             }
             return 1;
@@ -878,7 +878,7 @@ namespace ComponentPackage
             }
             catch (Exception eX)
             {
-                FillMessageObject("ComponentSupportLbo" + " : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", eX.Message);
+                FillMessageObject("ComponentSupportLbo : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", eX.Message);
                 throw new Exception(eX.Message, eX);
             }
             return 1;
@@ -890,7 +890,7 @@ namespace ComponentPackage
             }
             catch (Exception eX)
             {
-                FillMessageObject("ComponentSupportLbo" + " : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", eX.Message);
+                FillMessageObject("ComponentSupportLbo : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", eX.Message);
                 throw new Exception(eX.Message, eX);
             }
             return 1;
@@ -903,7 +903,7 @@ namespace ComponentPackage
             }
             catch (Exception eX)
             {
-                FillMessageObject("ComponentSupportLbo" + " : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", eX.Message);
+                FillMessageObject("ComponentSupportLbo : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", eX.Message);
                 throw new Exception(eX.Message, eX);
             }
             return 1;
@@ -915,7 +915,7 @@ namespace ComponentPackage
             }
             catch (Exception eX)
             {
-                FillMessageObject("ComponentSupportLbo" + " : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", eX.Message);
+                FillMessageObject("ComponentSupportLbo : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", eX.Message);
                 throw new Exception(eX.Message, eX);
             }
             return 1;
@@ -931,7 +931,7 @@ namespace ComponentPackage
             {}
             catch (Exception eX)
             {
-                FillMessageObject("ComponentSupportLbo" + " : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", eX.Message);
+                FillMessageObject("ComponentSupportLbo : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", eX.Message);
                 throw new Exception(eX.Message, eX);
             }
         }
@@ -941,7 +941,7 @@ namespace ComponentPackage
             {}
             catch (Exception eX)
             {
-                FillMessageObject("ComponentSupportLbo" + " : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", eX.Message);
+                FillMessageObject("ComponentSupportLbo : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", eX.Message);
                 throw new Exception(eX.Message, eX);
             }
         }
@@ -952,7 +952,7 @@ namespace ComponentPackage
             {}
             catch (Exception eX)
             {
-                FillMessageObject("ComponentSupportLbo" + " : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", eX.Message);
+                FillMessageObject("ComponentSupportLbo : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", eX.Message);
                 throw new Exception(eX.Message, eX);
             }
         }
@@ -962,7 +962,7 @@ namespace ComponentPackage
             {}
             catch (Exception eX)
             {
-                FillMessageObject("ComponentSupportLbo" + " : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", eX.Message);
+                FillMessageObject("ComponentSupportLbo : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", eX.Message);
                 throw new Exception(eX.Message, eX);
             }
         }
@@ -973,7 +973,7 @@ namespace ComponentPackage
             {}
             catch (Exception eX)
             {
-                FillMessageObject("ComponentSupportLbo" + " : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", eX.Message);
+                FillMessageObject("ComponentSupportLbo : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", eX.Message);
                 throw new Exception(eX.Message, eX);
             }
         }
@@ -983,7 +983,7 @@ namespace ComponentPackage
             {}
             catch (Exception eX)
             {
-                FillMessageObject("ComponentSupportLbo" + " : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", eX.Message);
+                FillMessageObject("ComponentSupportLbo : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", eX.Message);
                 throw new Exception(eX.Message, eX);
             }
         }
@@ -1000,7 +1000,7 @@ namespace ComponentPackage
             }
             catch (Exception eX)
             {
-                FillMessageObject("ComponentSupportLbo" + " : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", eX.Message);
+                FillMessageObject("ComponentSupportLbo : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", eX.Message);
                 throw new Exception(eX.Message, eX);
             }
         }
@@ -1016,7 +1016,7 @@ namespace ComponentPackage
             }
             catch (Exception eX)
             {
-                FillMessageObject("ComponentSupportLbo" + " : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", eX.Message);
+                FillMessageObject("ComponentSupportLbo : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", eX.Message);
                 throw new Exception(eX.Message, eX);
             }
         }
@@ -1042,7 +1042,7 @@ namespace ComponentPackage
             }
             catch (Exception eX)
             {
-                FillMessageObject("ComponentSupportLbo" + " : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", eX.Message);
+                FillMessageObject("ComponentSupportLbo : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", eX.Message);
                 // Returning false here replaces re-raising the exception, and the original
                 // exception object is dropped after its message is posted.
                 return false;
@@ -1061,7 +1061,7 @@ namespace ComponentPackage
             }
             catch (Exception eX)
             {
-                FillMessageObject("ComponentSupportLbo" + " : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", eX.Message);
+                FillMessageObject("ComponentSupportLbo : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", eX.Message);
                 return false;
             }
         }
@@ -1083,7 +1083,7 @@ namespace ComponentPackage
             }
             catch (Exception eX)
             {
-                FillMessageObject("ComponentSupportLbo" + " : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", eX.Message);
+                FillMessageObject("ComponentSupportLbo : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", eX.Message);
                 return false;
             }
         }
@@ -1100,7 +1100,7 @@ namespace ComponentPackage
             }
             catch (Exception eX)
             {
-                FillMessageObject("ComponentSupportLbo" + " : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", eX.Message);
+                FillMessageObject("ComponentSupportLbo : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", eX.Message);
                 return false;
             }
         }
@@ -1118,7 +1118,7 @@ namespace ComponentPackage
             }
             catch (Exception eX)
             {
-                FillMessageObject("ComponentSupportLbo" + " : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", eX.Message);
+                FillMessageObject("ComponentSupportLbo : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", eX.Message);
                 return false;
             }
         }
@@ -1135,7 +1135,7 @@ namespace ComponentPackage
             }
             catch (Exception eX)
             {
-                FillMessageObject("ComponentSupportLbo" + " : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", eX.Message);
+                FillMessageObject("ComponentSupportLbo : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", eX.Message);
                 return false;
             }
         }
@@ -1157,7 +1157,7 @@ namespace ComponentPackage
             }
             catch (Exception eX)
             {
-                FillMessageObject("ComponentSupportLbo" + " : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", eX.Message);
+                FillMessageObject("ComponentSupportLbo : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", eX.Message);
                 return false;
             }
         }
@@ -1174,7 +1174,7 @@ namespace ComponentPackage
             }
             catch (Exception eX)
             {
-                FillMessageObject("ComponentSupportLbo" + " : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", eX.Message);
+                FillMessageObject("ComponentSupportLbo : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", eX.Message);
                 return false;
             }
         }
@@ -1192,7 +1192,7 @@ namespace ComponentPackage
             }
             catch (Exception eX)
             {
-                FillMessageObject("ComponentSupportLbo" + " : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", eX.Message);
+                FillMessageObject("ComponentSupportLbo : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", eX.Message);
                 return false;
             }
         }
@@ -1209,7 +1209,7 @@ namespace ComponentPackage
             }
             catch (Exception eX)
             {
-                FillMessageObject("ComponentSupportLbo" + " : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", eX.Message);
+                FillMessageObject("ComponentSupportLbo : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", eX.Message);
                 return false;
             }
         }
@@ -1231,7 +1231,7 @@ namespace ComponentPackage
             }
             catch (Exception eX)
             {
-                FillMessageObject("ComponentSupportLbo" + " : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", eX.Message);
+                FillMessageObject("ComponentSupportLbo : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", eX.Message);
                 return false;
             }
         }
@@ -1248,7 +1248,7 @@ namespace ComponentPackage
             }
             catch (Exception eX)
             {
-                FillMessageObject("ComponentSupportLbo" + " : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", eX.Message);
+                FillMessageObject("ComponentSupportLbo : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", eX.Message);
                 return false;
             }
         }
@@ -1263,7 +1263,7 @@ namespace ComponentPackage
             {}
             catch (Exception eX)
             {
-                FillMessageObject("ComponentSupportLbo" + " : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", eX.Message);
+                FillMessageObject("ComponentSupportLbo : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", eX.Message);
                 throw new Exception(eX.Message, eX);
             }
         }
@@ -1273,7 +1273,7 @@ namespace ComponentPackage
             {}
             catch (Exception eX)
             {
-                FillMessageObject("ComponentSupportLbo" + " : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", eX.Message);
+                FillMessageObject("ComponentSupportLbo : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", eX.Message);
                 throw new Exception(eX.Message, eX);
             }
         }
@@ -1288,7 +1288,7 @@ namespace ComponentPackage
             {}
             catch (Exception eX)
             {
-                FillMessageObject("ComponentSupportLbo" + " : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", eX.Message);
+                FillMessageObject("ComponentSupportLbo : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", eX.Message);
                 throw new Exception(eX.Message, eX);
             }
         }
@@ -1298,7 +1298,7 @@ namespace ComponentPackage
             {}
             catch (Exception eX)
             {
-                FillMessageObject("ComponentSupportLbo" + " : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", eX.Message);
+                FillMessageObject("ComponentSupportLbo : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", eX.Message);
                 throw new Exception(eX.Message, eX);
             }
         }
@@ -1309,7 +1309,7 @@ namespace ComponentPackage
             {}
             catch (Exception eX)
             {
-                FillMessageObject("ComponentSupportLbo" + " : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", eX.Message);
+                FillMessageObject("ComponentSupportLbo : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", eX.Message);
                 throw new Exception(eX.Message, eX);
             }
         }
@@ -1319,7 +1319,7 @@ namespace ComponentPackage
             {}
             catch (Exception eX)
             {
-                FillMessageObject("ComponentSupportLbo" + " : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", eX.Message);
+                FillMessageObject("ComponentSupportLbo : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", eX.Message);
                 throw new Exception(eX.Message, eX);
             }
         }
@@ -1330,7 +1330,7 @@ namespace ComponentPackage
             {}
             catch (Exception eX)
             {
-                FillMessageObject("ComponentSupportLbo" + " : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", eX.Message);
+                FillMessageObject("ComponentSupportLbo : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", eX.Message);
                 throw new Exception(eX.Message, eX);
             }
         }
@@ -1340,7 +1340,7 @@ namespace ComponentPackage
             {}
             catch (Exception eX)
             {
-                FillMessageObject("ComponentSupportLbo" + " : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", eX.Message);
+                FillMessageObject("ComponentSupportLbo : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", eX.Message);
                 throw new Exception(eX.Message, eX);
             }
         }
@@ -1358,7 +1358,7 @@ namespace ComponentPackage
             }
             catch (Exception eX)
             {
-                FillMessageObject("ComponentSupportLbo" + " : PreProcess1()", "ILBO0011", eX.Message);
+                FillMessageObject("ComponentSupportLbo : PreProcess1()", "ILBO0011", eX.Message);
                 throw new Exception(eX.Message, eX);
             }
 
@@ -1373,7 +1373,7 @@ namespace ComponentPackage
             }
             catch (Exception eX)
             {
-                FillMessageObject("ComponentSupportLbo" + " : PreProcess1()", "ILBO0011", eX.Message);
+                FillMessageObject("ComponentSupportLbo : PreProcess1()", "ILBO0011", eX.Message);
                 throw new Exception(eX.Message, eX);
             }
 
@@ -1389,7 +1389,7 @@ namespace ComponentPackage
             }
             catch (Exception eX)
             {
-                FillMessageObject("ComponentSupportLbo" + " : PreProcess1()", "ILBO0011", eX.Message);
+                FillMessageObject("ComponentSupportLbo : PreProcess1()", "ILBO0011", eX.Message);
                 throw new Exception(eX.Message, eX);
             }
 
@@ -1404,7 +1404,7 @@ namespace ComponentPackage
             }
             catch (Exception eX)
             {
-                FillMessageObject("ComponentSupportLbo" + " : PreProcess1()", "ILBO0011", eX.Message);
+                FillMessageObject("ComponentSupportLbo : PreProcess1()", "ILBO0011", eX.Message);
                 throw new Exception(eX.Message, eX);
             }
 
@@ -1420,7 +1420,7 @@ namespace ComponentPackage
             }
             catch (Exception eX)
             {
-                FillMessageObject("ComponentSupportLbo" + " : PreProcess1()", "ILBO0011", eX.Message);
+                FillMessageObject("ComponentSupportLbo : PreProcess1()", "ILBO0011", eX.Message);
                 throw new Exception(eX.Message, eX);
             }
 
@@ -1435,7 +1435,7 @@ namespace ComponentPackage
             }
             catch (Exception eX)
             {
-                FillMessageObject("ComponentSupportLbo" + " : PreProcess1()", "ILBO0011", eX.Message);
+                FillMessageObject("ComponentSupportLbo : PreProcess1()", "ILBO0011", eX.Message);
                 throw new Exception(eX.Message, eX);
             }
 
@@ -1451,7 +1451,7 @@ namespace ComponentPackage
 			}
 			catch (Exception eX)
 			{
-				FillMessageObject("ComponentSupportLbo" + " : PreProcess2()" , "ILBO0012", eX.Message);
+				FillMessageObject("ComponentSupportLbo : PreProcess2()" , "ILBO0012", eX.Message);
 				throw new Exception(eX.Message, eX);
 			}
 
@@ -1466,7 +1466,7 @@ namespace ComponentPackage
             }
             catch (Exception eX)
             {
-                FillMessageObject("ComponentSupportLbo" + " : PreProcess2()", "ILBO0012", eX.Message);
+                FillMessageObject("ComponentSupportLbo : PreProcess2()", "ILBO0012", eX.Message);
                 throw new Exception(eX.Message, eX);
             }
 
@@ -1486,7 +1486,7 @@ namespace ComponentPackage
             }
             catch (Exception eX)
             {
-                FillMessageObject("ComponentSupportLbo" + " : PreProcess1()", "ILBO0011", eX.Message);
+                FillMessageObject("ComponentSupportLbo : PreProcess1()", "ILBO0011", eX.Message);
                 throw new Exception(eX.Message, eX);
             }
 
@@ -1502,7 +1502,7 @@ namespace ComponentPackage
             }
             catch (Exception eX)
             {
-                FillMessageObject("ComponentSupportLbo" + " : PreProcess1()", "ILBO0011", eX.Message);
+                FillMessageObject("ComponentSupportLbo : PreProcess1()", "ILBO0011", eX.Message);
                 throw new Exception(eX.Message, eX);
             }
 
@@ -1518,7 +1518,7 @@ namespace ComponentPackage
 			}
 			catch (Exception eX)
 			{
-				FillMessageObject("ComponentSupportLbo" + " : PreProcess2()" , "ILBO0012", eX.Message);
+				FillMessageObject("ComponentSupportLbo : PreProcess2()" , "ILBO0012", eX.Message);
 				throw new Exception(eX.Message, eX);
 			}
 
@@ -1533,7 +1533,7 @@ namespace ComponentPackage
             }
             catch (Exception eX)
             {
-                FillMessageObject("ComponentSupportLbo" + " : PreProcess2()", "ILBO0012", eX.Message);
+                FillMessageObject("ComponentSupportLbo : PreProcess2()", "ILBO0012", eX.Message);
                 throw new Exception(eX.Message, eX);
             }
 
@@ -1549,7 +1549,7 @@ namespace ComponentPackage
 			}
 			catch (Exception eX)
 			{
-				FillMessageObject("ComponentSupportLbo" + " : PreProcess2()" , "ILBO0012", eX.Message);
+				FillMessageObject("ComponentSupportLbo : PreProcess2()" , "ILBO0012", eX.Message);
 				throw new Exception(eX.Message, eX);
 			}
 
@@ -1564,7 +1564,7 @@ namespace ComponentPackage
             }
             catch (Exception eX)
             {
-                FillMessageObject("ComponentSupportLbo" + " : PreProcess2()", "ILBO0012", eX.Message);
+                FillMessageObject("ComponentSupportLbo : PreProcess2()", "ILBO0012", eX.Message);
                 throw new Exception(eX.Message, eX);
             }
 
@@ -1582,7 +1582,7 @@ namespace ComponentPackage
             }
             catch (Exception eX)
             {
-                FillMessageObject("ComponentSupportLbo" + " : PreProcess3()", "ILBO0013", eX.Message);
+                FillMessageObject("ComponentSupportLbo : PreProcess3()", "ILBO0013", eX.Message);
                 throw new Exception(eX.Message, eX);
             }
 
@@ -1597,7 +1597,7 @@ namespace ComponentPackage
             }
             catch (Exception eX)
             {
-                FillMessageObject("ComponentSupportLbo" + " : PreProcess3()", "ILBO0013", eX.Message);
+                FillMessageObject("ComponentSupportLbo : PreProcess3()", "ILBO0013", eX.Message);
                 throw new Exception(eX.Message, eX);
             }
 
@@ -1617,7 +1617,7 @@ namespace ComponentPackage
             }
             catch (Exception eX)
             {
-                FillMessageObject("ComponentSupportLbo" + " : PreProcess1()", "ILBO0011", eX.Message);
+                FillMessageObject("ComponentSupportLbo : PreProcess1()", "ILBO0011", eX.Message);
                 throw new Exception(eX.Message, eX);
             }
 
@@ -1633,7 +1633,7 @@ namespace ComponentPackage
             }
             catch (Exception eX)
             {
-                FillMessageObject("ComponentSupportLbo" + " : PreProcess1()", "ILBO0011", eX.Message);
+                FillMessageObject("ComponentSupportLbo : PreProcess1()", "ILBO0011", eX.Message);
                 throw new Exception(eX.Message, eX);
             }
 
@@ -1649,7 +1649,7 @@ namespace ComponentPackage
             }
             catch (Exception eX)
             {
-                FillMessageObject("ComponentSupportLbo" + " : PreProcess3()", "ILBO0013", eX.Message);
+                FillMessageObject("ComponentSupportLbo : PreProcess3()", "ILBO0013", eX.Message);
                 throw new Exception(eX.Message, eX);
             }
 
@@ -1664,7 +1664,7 @@ namespace ComponentPackage
             }
             catch (Exception eX)
             {
-                FillMessageObject("ComponentSupportLbo" + " : PreProcess3()", "ILBO0013", eX.Message);
+                FillMessageObject("ComponentSupportLbo : PreProcess3()", "ILBO0013", eX.Message);
                 throw new Exception(eX.Message, eX);
             }
 
@@ -1682,7 +1682,7 @@ namespace ComponentPackage
             }
             catch (Exception eX)
             {
-                FillMessageObject("ComponentSupportLbo" + " : PreProcess3()", "ILBO0013", eX.Message);
+                FillMessageObject("ComponentSupportLbo : PreProcess3()", "ILBO0013", eX.Message);
                 throw new Exception(eX.Message, eX);
             }
 
@@ -1697,7 +1697,7 @@ namespace ComponentPackage
             }
             catch (Exception eX)
             {
-                FillMessageObject("ComponentSupportLbo" + " : PreProcess3()", "ILBO0013", eX.Message);
+                FillMessageObject("ComponentSupportLbo : PreProcess3()", "ILBO0013", eX.Message);
                 throw new Exception(eX.Message, eX);
             }
 
@@ -1719,7 +1719,7 @@ namespace ComponentPackage
             }
             catch (Exception eX)
             {
-                FillMessageObject("ComponentSupportLbo" + " : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", eX.Message);
+                FillMessageObject("ComponentSupportLbo : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", eX.Message);
                 throw new Exception(eX.Message, eX);
             }
 
@@ -1735,7 +1735,7 @@ namespace ComponentPackage
             }
             catch (Exception eX)
             {
-                FillMessageObject("ComponentSupportLbo" + " : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", eX.Message);
+                FillMessageObject("ComponentSupportLbo : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", eX.Message);
                 throw new Exception(eX.Message, eX);
             }
 
@@ -1752,7 +1752,7 @@ namespace ComponentPackage
             }
             catch (Exception eX)
             {
-                FillMessageObject("ComponentSupportLbo" + " : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", eX.Message);
+                FillMessageObject("ComponentSupportLbo : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", eX.Message);
                 throw new Exception(eX.Message, eX);
             }
 
@@ -1768,7 +1768,7 @@ namespace ComponentPackage
             }
             catch (Exception eX)
             {
-                FillMessageObject("ComponentSupportLbo" + " : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", eX.Message);
+                FillMessageObject("ComponentSupportLbo : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", eX.Message);
                 throw new Exception(eX.Message, eX);
             }
 
@@ -1785,7 +1785,7 @@ namespace ComponentPackage
             }
             catch (Exception eX)
             {
-                FillMessageObject("ComponentSupportLbo" + " : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", eX.Message);
+                FillMessageObject("ComponentSupportLbo : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", eX.Message);
                 throw new Exception(eX.Message, eX);
             }
 
@@ -1801,7 +1801,7 @@ namespace ComponentPackage
             }
             catch (Exception eX)
             {
-                FillMessageObject("ComponentSupportLbo" + " : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", eX.Message);
+                FillMessageObject("ComponentSupportLbo : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", eX.Message);
                 throw new Exception(eX.Message, eX);
             }
 
@@ -1822,7 +1822,7 @@ namespace ComponentPackage
             }
             catch (Exception eX)
             {
-                FillMessageObject("ComponentSupportLbo" + " : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", eX.Message);
+                FillMessageObject("ComponentSupportLbo : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", eX.Message);
                 throw new Exception(eX.Message, eX);
             }
 
@@ -1838,7 +1838,7 @@ namespace ComponentPackage
             }
             catch (Exception eX)
             {
-                FillMessageObject("ComponentSupportLbo" + " : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", eX.Message);
+                FillMessageObject("ComponentSupportLbo : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", eX.Message);
                 throw new Exception(eX.Message, eX);
             }
 
@@ -1855,7 +1855,7 @@ namespace ComponentPackage
             }
             catch (Exception eX)
             {
-                FillMessageObject("ComponentSupportLbo" + " : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", eX.Message);
+                FillMessageObject("ComponentSupportLbo : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", eX.Message);
                 throw new Exception(eX.Message, eX);
             }
 
@@ -1871,7 +1871,7 @@ namespace ComponentPackage
             }
             catch (Exception eX)
             {
-                FillMessageObject("ComponentSupportLbo" + " : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", eX.Message);
+                FillMessageObject("ComponentSupportLbo : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", eX.Message);
                 throw new Exception(eX.Message, eX);
             }
 
@@ -1888,7 +1888,7 @@ namespace ComponentPackage
             }
             catch (Exception eX)
             {
-                FillMessageObject("ComponentSupportLbo" + " : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", eX.Message);
+                FillMessageObject("ComponentSupportLbo : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", eX.Message);
                 throw new Exception(eX.Message, eX);
             }
 
@@ -1904,7 +1904,7 @@ namespace ComponentPackage
             }
             catch (Exception eX)
             {
-                FillMessageObject("ComponentSupportLbo" + " : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", eX.Message);
+                FillMessageObject("ComponentSupportLbo : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", eX.Message);
                 throw new Exception(eX.Message, eX);
             }
 
@@ -1916,7 +1916,7 @@ namespace ComponentPackage
             {}
             catch (Exception eX)
             {
-                FillMessageObject("ComponentSupportLbo" + " : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", eX.Message);
+                FillMessageObject("ComponentSupportLbo : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", eX.Message);
                 throw new Exception(eX.Message, eX);
             }
         }
@@ -1926,7 +1926,7 @@ namespace ComponentPackage
             {}
             catch (Exception eX)
             {
-                FillMessageObject("ComponentSupportLbo" + " : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", eX.Message);
+                FillMessageObject("ComponentSupportLbo : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", eX.Message);
                 throw new Exception(eX.Message, eX);
             }
         }
@@ -1937,7 +1937,7 @@ namespace ComponentPackage
             {}
             catch (Exception eX)
             {
-                FillMessageObject("ComponentSupportLbo" + " : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", eX.Message);
+                FillMessageObject("ComponentSupportLbo : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", eX.Message);
                 throw new Exception(eX.Message, eX);
             }
         }
@@ -1947,7 +1947,7 @@ namespace ComponentPackage
             {}
             catch (Exception eX)
             {
-                FillMessageObject("ComponentSupportLbo" + " : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", eX.Message);
+                FillMessageObject("ComponentSupportLbo : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", eX.Message);
                 throw new Exception(eX.Message, eX);
             }
         }
@@ -1958,7 +1958,7 @@ namespace ComponentPackage
             {}
             catch (Exception eX)
             {
-                FillMessageObject("ComponentSupportLbo" + " : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", eX.Message);
+                FillMessageObject("ComponentSupportLbo : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", eX.Message);
                 throw new Exception(eX.Message, eX);
             }
         }
@@ -1968,7 +1968,7 @@ namespace ComponentPackage
             {}
             catch (Exception eX)
             {
-                FillMessageObject("ComponentSupportLbo" + " : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", eX.Message);
+                FillMessageObject("ComponentSupportLbo : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", eX.Message);
                 throw new Exception(eX.Message, eX);
             }
         }
@@ -1983,7 +1983,7 @@ namespace ComponentPackage
             {}
             catch (Exception eX)
             {
-                FillMessageObject("ComponentSupportLbo" + " : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", eX.Message);
+                FillMessageObject("ComponentSupportLbo : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", eX.Message);
                 throw new Exception(eX.Message, eX);
             }
         }
@@ -1994,7 +1994,7 @@ namespace ComponentPackage
             {}
             catch (Exception eX)
             {
-                FillMessageObject("ComponentSupportLbo" + " : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", eX.Message);
+                FillMessageObject("ComponentSupportLbo : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", eX.Message);
                 throw new Exception(eX.Message, eX);
             }
         }
@@ -2005,7 +2005,7 @@ namespace ComponentPackage
             {}
             catch (Exception eX)
             {
-                FillMessageObject("ComponentSupportLbo" + " : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", eX.Message);
+                FillMessageObject("ComponentSupportLbo : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", eX.Message);
                 throw new Exception(eX.Message, eX);
             }
         }
@@ -2021,7 +2021,7 @@ namespace ComponentPackage
             }
             catch (Exception eX)
             {
-                FillMessageObject("ComponentSupportLbo" + " : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", eX.Message);
+                FillMessageObject("ComponentSupportLbo : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", eX.Message);
                 throw new Exception(eX.Message, eX);
             }
         }
@@ -2034,7 +2034,7 @@ namespace ComponentPackage
             }
             catch (Exception eX)
             {
-                FillMessageObject("ComponentSupportLbo" + " : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", eX.Message);
+                FillMessageObject("ComponentSupportLbo : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", eX.Message);
                 throw new Exception(eX.Message, eX);
             }
         }
@@ -2047,7 +2047,7 @@ namespace ComponentPackage
             }
             catch (Exception eX)
             {
-                FillMessageObject("ComponentSupportLbo" + " : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", eX.Message);
+                FillMessageObject("ComponentSupportLbo : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", eX.Message);
                 throw new Exception(eX.Message, eX);
             }
         }
@@ -2064,7 +2064,7 @@ namespace ComponentPackage
             }
             catch (Exception eX)
             {
-                FillMessageObject("ComponentSupportLbo" + " : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", eX.Message);
+                FillMessageObject("ComponentSupportLbo : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", eX.Message);
                 throw new Exception(eX.Message, eX);
             }
         }
@@ -2077,7 +2077,7 @@ namespace ComponentPackage
             }
             catch (Exception eX)
             {
-                FillMessageObject("ComponentSupportLbo" + " : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", eX.Message);
+                FillMessageObject("ComponentSupportLbo : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", eX.Message);
                 throw new Exception(eX.Message, eX);
             }
         }
@@ -2093,7 +2093,7 @@ namespace ComponentPackage
             }
             catch (Exception eX)
             {
-                FillMessageObject("ComponentSupportLbo" + " : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", eX.Message);
+                FillMessageObject("ComponentSupportLbo : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", eX.Message);
                 throw new Exception(eX.Message, eX);
             }
         }
