@@ -1514,11 +1514,9 @@ namespace ComponentPackage {
         /// </summary>
         public void FillMessageObject(string sMethod, string sErrNumber, string sErrMessage) {
             try {
-                ISessionManager sManager;
-
                 // The cast needs the session entry to implement ISessionManager. A null entry
                 // makes the next line throw, and the catch below absorbs that.
-                sManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
+                ISessionManager sManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
                 IMessage objIMsg = sManager.GetMessageObject();
                 // Arguments go in the order number, text, method, an empty fourth field, then "5".
                 // The caller's method label is passed third, not first, so keep this order if the

@@ -1156,16 +1156,13 @@ namespace ComponentPackage
         {
             try
             {
-                ISessionManager m_ISessionManager = null;
-                IMessage m_IMessage = null;
-
                 // The cast yields null when the session has no "SessionManager" entry. The call on
                 // the next line then throws, and the empty catch below absorbs it.
-                m_ISessionManager = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
-                m_IMessage = m_ISessionManager.GetMessageObject();
+                ISessionManager ISManager = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
+                IMessage IMsg = ISManager.GetMessageObject();
                 // Severity "5" and the empty fourth argument are passed the same way for every
                 // code this class reports.
-                m_IMessage.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
+                IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
             }
             catch (Exception)
             {
