@@ -23,7 +23,7 @@ namespace ComponentPackage
     {
         #region Control Methods
         /// <summary>
-        /// This function returns an object of thetype IControl, which represents the control corresponding to the passed control ID.
+        /// This function returns an object of the type IControl, which represents the control corresponding to the passed control ID.
         /// </summary>
         /// <param name="sControlID">String: ID of the control, whose reference is required. </param>
         /// <returns>IControl: reference to the IControl object if exists, otherwise returns Nothing.</returns>
@@ -187,7 +187,7 @@ namespace ComponentPackage
         }
 
         #endregion
-        #region PreProcesssSeq
+        #region PreProcessSeq
 
         /// <summary>
         /// This function includes logic which are to be executed at the start of provider screen.
@@ -257,7 +257,7 @@ namespace ComponentPackage
         }
 
         ///<summary>
-        /// This function Implementios the ILBO-BrowserView implementaion option.
+        /// This function implements the ILBO-BrowserView implementation option.
         ///</summary>
         ///<param name="sTabName">Screen Tab Name.</param>
         ///<param name="nodeScreenInfo">XMLNode object covering current screen details.</param>
@@ -277,7 +277,7 @@ namespace ComponentPackage
         }
 
         ///<summary>
-        /// This function Implementios the RIA-FFW Service implementaion option.
+        /// This function implements the RIA-FFW Service implementation option.
         ///</summary>
         ///<param name="sTabName">Screen Tab Name.</param>
         ///<param name="sTaskName">Function service name.</param>
@@ -298,7 +298,7 @@ namespace ComponentPackage
         }
 
         ///<summary>
-        /// This function Implementios the RIA-FFW GetDisplayURL for user exit.
+        /// This function implements the RIA-FFW GetDisplayURL for user exit.
         ///</summary>
         ///<param name="sTabName">Screen Tab Name.</param>
         ///<returns>URL of the message screen.</returns>
@@ -616,7 +616,7 @@ namespace ComponentPackage
         }
 
         ///<summary>
-        /// This function collects View Specific Informastion from GetPPInformation.
+        /// This function collects View Specific Information from GetPPInformation.
         ///</summary>
 
         public void AddViewInfo_Start(ref Dictionary<string, object> htContextItems)
@@ -715,10 +715,10 @@ namespace ComponentPackage
             }
         }
         ///<summary>
-        /// This function Provides IControl for matched cntrlName
+        /// This function Provides IControl for matched sControlID
         ///</summary>
         ///<param name="sControlID">string:ID of the control</param>
-        ///<returns>IControl of the cntrlName </returns>
+        ///<returns>IControl of the sControlID </returns>
         public IControl GetControl_Start(ref Dictionary<string, object> htContextItems, ref string sControlID)
         {
             try
@@ -1258,7 +1258,7 @@ namespace ComponentPackage
             }
         }
         ///<summary>
-        /// This function Implementios the ILBO-BrowserView implementaion option. This function is used by postprocessing function.
+        /// This function implements the ILBO-BrowserView implementation option. This function is used by postprocessing function.
         ///</summary>
         public void UpdateScreenData_Start(ref string sTabName, ref XmlNode nodeScreenInfo, ref Dictionary<string, object> htContextItems)
         {
@@ -1856,7 +1856,7 @@ namespace ComponentPackage
         }
 
         ///<summary>
-        /// This function Implementios the ILBO-BrowserView implementaion option. This function is used by postprocessing function.
+        /// This function implements the ILBO-BrowserView implementation option. This function is used by postprocessing function.
         ///</summary>
 
         public void GetScreenData_Start(ref string sTabName, ref XmlNode nodeScreenInfo, ref Dictionary<string, object> htContextItems)
@@ -1938,7 +1938,7 @@ namespace ComponentPackage
         }
 
         ///<summary>
-        /// This function Implementios the RIA-FFW Service implementaion option. This function is used by postprocessing function.
+        /// This function implements the RIA-FFW Service implementation option. This function is used by postprocessing function.
         ///</summary>
 
         public void GetTaskData_Start(ref string sTabName, ref string sTaskName, ref XmlNode nodeScreenInfo)
@@ -1981,7 +1981,7 @@ namespace ComponentPackage
         }
 
         ///<summary>
-        /// This function Implementios the RIA-FFW GetDisplayURL for user exit. This function is used by postprocessing function.
+        /// This function implements the RIA-FFW GetDisplayURL for user exit. This function is used by postprocessing function.
         ///</summary>
         public string GetDisplayURL_Start(ref string sTabName)
         {
@@ -2026,7 +2026,7 @@ namespace ComponentPackage
         }
 
         ///<summary>
-        /// This function Implementios the RIA-FFW ExecuteService for user exit. This function is used by postprocessing function.
+        /// This function implements the RIA-FFW ExecuteService for user exit. This function is used by postprocessing function.
         ///</summary>
         public bool ExecuteService_Start(ref string sServiceName)
         {
