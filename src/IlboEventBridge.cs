@@ -2558,7 +2558,7 @@ namespace ComponentPackage
             }
         }
 
-        #region Asyn ILBO Events
+        #region Async ILBO Events
 
         /// <summary>
         /// The asynchronous hooks have no try or catch. Any exception added here reaches the caller
